@@ -1,0 +1,77 @@
+using System;
+using System.ComponentModel;
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using System.IO;
+
+namespace csLayoutSnippet
+{
+	/// <summary>
+	/// Summary description for WebForm1.
+	/// </summary>
+	public class WebForm1 : System.Web.UI.Page
+	{
+		protected System.Web.UI.WebControls.Button butView;
+		protected System.Web.UI.WebControls.ListBox lstServerFiles;
+		protected System.Web.UI.WebControls.Button butUpload;
+		protected System.Web.UI.WebControls.HyperLink HyperLink1;
+		protected System.Web.UI.WebControls.Label lblMsg;
+		protected System.Web.UI.HtmlControls.HtmlInputFile filUpload;
+
+		public WebForm1()
+		{
+			this.Page.Init += new System.EventHandler(Page_Init);
+		}
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+		}
+		private void Page_Init(object sender, System.EventArgs e)
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{	
+
+
+			this.butView.Click += new System.EventHandler(this.butView_Click);
+			this.butUpload.Click += new System.EventHandler(this.butUpload_Click);
+			this.Load += new System.EventHandler(this.Page_Load);
+
+		}
+		private void butUpload_Click(object sender, System.EventArgs e)
+		{
+			string strFileName = filUpload.PostedFile.FileName;
+			// Strip off drive letters, folder names so only name is left.
+			strFileName = Path.GetFileName( strFileName );
+
+			try
+			{
+				filUpload.PostedFile.SaveAs( Request.MapPath( Request.ApplicationPath ) + @"\" + strFileName );
+				lstServerFiles.Items.Add( strFileName );
+				lstServerFiles.SelectedIndex = 0;
+			}
+			catch ( UnauthorizedAccessException )
+			{
+				lblMsg.Text = "You must set the permissions on the server to allow the ASPNET user to write to the destination folder.";
+			}
+
+		}
+		private void butView_Click(object sender, System.EventArgs e)
+		{
+			if ( lstServerFiles.SelectedItem != null )
+			{
+				// Redirect the user to the file and let ASP.NET send it to the user.
+				string strFile = lstServerFiles.SelectedItem.ToString();
+				Response.Redirect( Request.ApplicationPath + @"/" + strFile );
+			}
+		}
+	}
+}
