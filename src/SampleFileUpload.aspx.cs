@@ -56,7 +56,7 @@ namespace csLayoutSnippet
 			{
 				filUpload.PostedFile.SaveAs( Request.MapPath( Request.ApplicationPath ) + @"\" + strFileName );
 				lstServerFiles.Items.Add( strFileName );
-				lstServerFiles.SelectedIndex = 0;
+				lstServerFiles.SelectedIndex = lstServerFiles.Items.Count - 1;
 			}
 			catch ( UnauthorizedAccessException )
 			{
