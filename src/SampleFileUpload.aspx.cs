@@ -21,6 +21,9 @@ namespace csLayoutSnippet
 		protected System.Web.UI.WebControls.Label lblMsg;
 		protected System.Web.UI.HtmlControls.HtmlInputFile filUpload;
 
+		// File types that ASP.NET would run, or take as the site's own code or settings, instead of sending them.
+		private static readonly string[] strServerTypes = { ".aspx", ".ashx", ".asmx", ".asax", ".config", ".soap", ".svc" };
+
 		public WebForm1()
 		{
 			this.Page.Init += new System.EventHandler(Page_Init);
@@ -48,9 +51,17 @@ namespace csLayoutSnippet
 		}
 		private void butUpload_Click(object sender, System.EventArgs e)
 		{
+			// Nothing to upload when no file was chosen.
+			if ( filUpload.PostedFile == null || filUpload.PostedFile.FileName == "" )
+				return;
 			string strFileName = filUpload.PostedFile.FileName;
 			// Strip off drive letters, folder names so only name is left.
 			strFileName = Path.GetFileName( strFileName );
+			if ( Array.IndexOf( strServerTypes, Path.GetExtension( strFileName ).ToLowerInvariant() ) >= 0 )
+			{
+				lblMsg.Text = "Files of this type can't be uploaded, since the server would run them.";
+				return;
+			}
 
 			try
 			{
@@ -70,7 +81,7 @@ namespace csLayoutSnippet
 			{
 				// Redirect the user to the file and let ASP.NET send it to the user.
 				string strFile = lstServerFiles.SelectedItem.ToString();
-				Response.Redirect( Request.ApplicationPath + @"/" + strFile );
+				Response.Redirect( "~/" + Uri.EscapeDataString( strFile ) );
 			}
 		}
 	}
